@@ -1,0 +1,535 @@
+namespace IimsWS {
+    
+    
+    public partial class IimsWebServiceImplService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public System.IAsyncResult BeginmarketTaskChiefEngineerCheck(string arg0, string arg1, string arg2, string arg3, System.AsyncCallback callback, object asyncState) {
+            // Begin/End is the other async pattern. Here the callback runs on a thread-pool
+            // thread, not the caller's context, so UI code must marshal back itself. Every Begin
+            // must be paired with an End on the same IAsyncResult for the outcome to be observed.
+            return this.BeginInvoke("marketTaskChiefEngineerCheck", new object[] {
+                        arg0,
+                        arg1,
+                        arg2,
+                        arg3}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void EndmarketTaskChiefEngineerCheck(System.IAsyncResult asyncResult) {
+            // EndInvoke blocks until the call finishes and rethrows any fault from it, so an
+            // exception raised by the call surfaces here, not in Begin.
+            this.EndInvoke(asyncResult);
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void marketTaskChiefEngineerCheckAsync(string arg0, string arg1, string arg2, string arg3) {
+            // A null userState means the call cannot be told apart from other calls in the
+            // completion handler. Callers that start overlapping calls should use the overload
+            // that takes a state.
+            this.marketTaskChiefEngineerCheckAsync(arg0, arg1, arg2, arg3, null);
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void marketTaskChiefEngineerCheckAsync(string arg0, string arg1, string arg2, string arg3, object userState) {
+            // The callback is created on the first async call and cached in gXHs7vIY15, so later
+            // calls reuse one delegate instead of allocating a new one each time. Null is the only
+            // "not yet built" state, and no code here ever clears it.
+            if ((this.gXHs7vIY15 == null)) {
+                this.gXHs7vIY15 = new System.Threading.SendOrPostCallback(this.OnmarketTaskChiefEngineerCheckOperationCompleted);
+            }
+            // InvokeAsync captures the caller's synchronization context when the call starts. The
+            // completion callback is then posted back to that context, so on a UI thread the
+            // handler runs on the UI thread. The first string must match a public method on this
+            // class that carries SoapDocumentMethodAttribute, because the protocol finds the
+            // operation's metadata by that name.
+            this.InvokeAsync("marketTaskChiefEngineerCheck", new object[] {
+                        arg0,
+                        arg1,
+                        arg2,
+                        arg3}, this.gXHs7vIY15, userState);
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OnmarketTaskChiefEngineerCheckOperationCompleted(object arg) {
+            // If nothing has subscribed to to7gyZVSUU, the completion is dropped. That includes
+            // any server fault or transport error in invokeArgs.Error, so a failed call with no
+            // handler attached goes unnoticed.
+            if ((this.to7gyZVSUU != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                // This operation returns nothing, so only the error, cancel flag and user state
+                // are passed on. Handlers must check Error before treating the call as a success.
+                this.to7gyZVSUU(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://ws.iims.lanmeno.com/", ResponseNamespace="http://ws.iims.lanmeno.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public wsConvertPdf[] getWsConvertPdf([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg0) {
+            // The element order in this array is the order of the wrapped request's children, arg0
+            // first. Reordering it changes what the service receives without any compile error.
+            object[] results = this.Invoke("getWsConvertPdf", new object[] {
+                        arg0});
+            // Results[0] holds the deserialized "return" element. When the response has no such
+            // element the cast yields null, not an empty array, so callers must check for null
+            // before iterating.
+            return ((wsConvertPdf[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public System.IAsyncResult BegingetWsConvertPdf(string arg0, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("getWsConvertPdf", new object[] {
+                        arg0}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public wsConvertPdf[] EndgetWsConvertPdf(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            // This has the same null rule as the synchronous call: a missing "return" element
+            // gives null, not an empty array.
+            return ((wsConvertPdf[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void getWsConvertPdfAsync(string arg0) {
+            this.getWsConvertPdfAsync(arg0, null);
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void getWsConvertPdfAsync(string arg0, object userState) {
+            // This cached callback in bqFsIQqbS8 serves only getWsConvertPdf completions. Sharing
+            // one across operations would route the results to the wrong event.
+            if ((this.bqFsIQqbS8 == null)) {
+                this.bqFsIQqbS8 = new System.Threading.SendOrPostCallback(this.OngetWsConvertPdfOperationCompleted);
+            }
+            this.InvokeAsync("getWsConvertPdf", new object[] {
+                        arg0}, this.bqFsIQqbS8, userState);
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OngetWsConvertPdfOperationCompleted(object arg) {
+            // With no subscriber on WdgghO4lPs, the converted-PDF list and any error are both
+            // discarded.
+            if ((this.WdgghO4lPs != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                // getWsConvertPdfCompletedEventArgs wraps the whole Results array. Reading its
+                // result when Error is set is expected to throw rather than return stale data.
+                this.WdgghO4lPs(this, new getWsConvertPdfCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://ws.iims.lanmeno.com/", ResponseNamespace="http://ws.iims.lanmeno.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void processFilePath([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg0, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg1, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg2, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg3, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg4, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg5) {
+            // This is a void operation, so the Invoke result is ignored. A server-side failure
+            // still arrives as an exception thrown from Invoke. The six arguments are sent
+            // positionally as arg0 to arg5.
+            this.Invoke("processFilePath", new object[] {
+                        arg0,
+                        arg1,
+                        arg2,
+                        arg3,
+                        arg4,
+                        arg5});
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public System.IAsyncResult BeginprocessFilePath(string arg0, string arg1, string arg2, string arg3, string arg4, string arg5, System.AsyncCallback callback, object asyncState) {
+            // The argument order must match the synchronous overload exactly, because both build
+            // the same wrapped request.
+            return this.BeginInvoke("processFilePath", new object[] {
+                        arg0,
+                        arg1,
+                        arg2,
+                        arg3,
+                        arg4,
+                        arg5}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void EndprocessFilePath(System.IAsyncResult asyncResult) {
+            // Even with no return value, this call is what surfaces a fault from processFilePath.
+            this.EndInvoke(asyncResult);
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void processFilePathAsync(string arg0, string arg1, string arg2, string arg3, string arg4, string arg5) {
+            this.processFilePathAsync(arg0, arg1, arg2, arg3, arg4, arg5, null);
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void processFilePathAsync(string arg0, string arg1, string arg2, string arg3, string arg4, string arg5, object userState) {
+            // This callback in SYks1DtV0Q is built once per client instance and is specific to
+            // processFilePath.
+            if ((this.SYks1DtV0Q == null)) {
+                this.SYks1DtV0Q = new System.Threading.SendOrPostCallback(this.OnprocessFilePathOperationCompleted);
+            }
+            this.InvokeAsync("processFilePath", new object[] {
+                        arg0,
+                        arg1,
+                        arg2,
+                        arg3,
+                        arg4,
+                        arg5}, this.SYks1DtV0Q, userState);
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OnprocessFilePathOperationCompleted(object arg) {
+            // If rYQgHjOPKD has no subscriber, errors from this fire-and-forget style call are
+            // lost.
+            if ((this.rYQgHjOPKD != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.rYQgHjOPKD(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://ws.iims.lanmeno.com/", ResponseNamespace="http://ws.iims.lanmeno.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string updataNewVersion([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg0, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg1) {
+            // Exactly two arguments are sent, as arg0 and arg1, in this order.
+            object[] results = this.Invoke("updataNewVersion", new object[] {
+                        arg0,
+                        arg1});
+            // A missing "return" element gives a null string, which callers should handle apart
+            // from an empty string.
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public System.IAsyncResult BeginupdataNewVersion(string arg0, string arg1, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("updataNewVersion", new object[] {
+                        arg0,
+                        arg1}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public string EndupdataNewVersion(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            // The same null rule applies here as in the synchronous updataNewVersion.
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void updataNewVersionAsync(string arg0, string arg1) {
+            this.updataNewVersionAsync(arg0, arg1, null);
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void updataNewVersionAsync(string arg0, string arg1, object userState) {
+            // This cached callback in Q7PskAblOl is used only for updataNewVersion completions.
+            if ((this.Q7PskAblOl == null)) {
+                this.Q7PskAblOl = new System.Threading.SendOrPostCallback(this.OnupdataNewVersionOperationCompleted);
+            }
+            this.InvokeAsync("updataNewVersion", new object[] {
+                        arg0,
+                        arg1}, this.Q7PskAblOl, userState);
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OnupdataNewVersionOperationCompleted(object arg) {
+            // Without a subscriber on eWygfQ2yHO, the returned string is discarded.
+            if ((this.eWygfQ2yHO != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.eWygfQ2yHO(this, new updataNewVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://ws.iims.lanmeno.com/", ResponseNamespace="http://ws.iims.lanmeno.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public fileInfo[] downloadLatestRevitTool([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg0) {
+            // The array of fileInfo is deserialized from repeated "return" elements. An absent
+            // element gives null.
+            object[] results = this.Invoke("downloadLatestRevitTool", new object[] {
+                        arg0});
+            // Null and zero-length arrays both mean no files, but only a zero-length array is safe
+            // to loop over without a check.
+            return ((fileInfo[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public System.IAsyncResult BegindownloadLatestRevitTool(string arg0, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("downloadLatestRevitTool", new object[] {
+                        arg0}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public fileInfo[] EnddownloadLatestRevitTool(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            // This follows the same null rule as the synchronous download call.
+            return ((fileInfo[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void downloadLatestRevitToolAsync(string arg0) {
+            this.downloadLatestRevitToolAsync(arg0, null);
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void downloadLatestRevitToolAsync(string arg0, object userState) {
+            // This cached callback in W9JsmTbv2T serves only downloadLatestRevitTool.
+            if ((this.W9JsmTbv2T == null)) {
+                this.W9JsmTbv2T = new System.Threading.SendOrPostCallback(this.OndownloadLatestRevitToolOperationCompleted);
+            }
+            this.InvokeAsync("downloadLatestRevitTool", new object[] {
+                        arg0}, this.W9JsmTbv2T, userState);
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OndownloadLatestRevitToolOperationCompleted(object arg) {
+            // With no subscriber on f6PgtQxB9S, the file list and any error are discarded.
+            if ((this.f6PgtQxB9S != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.f6PgtQxB9S(this, new downloadLatestRevitToolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://ws.iims.lanmeno.com/", ResponseNamespace="http://ws.iims.lanmeno.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string getPersonalProjectApprove([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg0) {
+            // The single argument is sent as arg0. The reply string is returned as sent, with no
+            // parsing here.
+            object[] results = this.Invoke("getPersonalProjectApprove", new object[] {
+                        arg0});
+            // A missing "return" element gives null rather than an empty string.
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public System.IAsyncResult BegingetPersonalProjectApprove(string arg0, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("getPersonalProjectApprove", new object[] {
+                        arg0}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public string EndgetPersonalProjectApprove(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void getPersonalProjectApproveAsync(string arg0) {
+            this.getPersonalProjectApproveAsync(arg0, null);
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void getPersonalProjectApproveAsync(string arg0, object userState) {
+            // This cached callback in kKMslLNH1o is specific to getPersonalProjectApprove.
+            if ((this.kKMslLNH1o == null)) {
+                this.kKMslLNH1o = new System.Threading.SendOrPostCallback(this.OngetPersonalProjectApproveOperationCompleted);
+            }
+            this.InvokeAsync("getPersonalProjectApprove", new object[] {
+                        arg0}, this.kKMslLNH1o, userState);
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OngetPersonalProjectApproveOperationCompleted(object arg) {
+            // Without a subscriber on gwfgGskDGZ, the result and any error are dropped.
+            if ((this.gwfgGskDGZ != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.gwfgGskDGZ(this, new getPersonalProjectApproveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://ws.iims.lanmeno.com/", ResponseNamespace="http://ws.iims.lanmeno.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void marketTaskMarketCheck([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg0, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg1, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg2, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg3) {
+            // This is a void operation with four positional arguments. Faults are thrown from
+            // Invoke.
+            this.Invoke("marketTaskMarketCheck", new object[] {
+                        arg0,
+                        arg1,
+                        arg2,
+                        arg3});
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public System.IAsyncResult BeginmarketTaskMarketCheck(string arg0, string arg1, string arg2, string arg3, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("marketTaskMarketCheck", new object[] {
+                        arg0,
+                        arg1,
+                        arg2,
+                        arg3}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void EndmarketTaskMarketCheck(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void marketTaskMarketCheckAsync(string arg0, string arg1, string arg2, string arg3) {
+            this.marketTaskMarketCheckAsync(arg0, arg1, arg2, arg3, null);
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void marketTaskMarketCheckAsync(string arg0, string arg1, string arg2, string arg3, object userState) {
+            // This cached callback in OibsNy6rCR is used only for marketTaskMarketCheck.
+            if ((this.OibsNy6rCR == null)) {
+                this.OibsNy6rCR = new System.Threading.SendOrPostCallback(this.OnmarketTaskMarketCheckOperationCompleted);
+            }
+            this.InvokeAsync("marketTaskMarketCheck", new object[] {
+                        arg0,
+                        arg1,
+                        arg2,
+                        arg3}, this.OibsNy6rCR, userState);
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OnmarketTaskMarketCheckOperationCompleted(object arg) {
+            // Without a subscriber on ojMgO8fU9x, a failure of this call is not reported anywhere.
+            if ((this.ojMgO8fU9x != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ojMgO8fU9x(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://ws.iims.lanmeno.com/", ResponseNamespace="http://ws.iims.lanmeno.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string checkStateBeforeUpDwg([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg0) {
+            // The returned state string is passed through unchanged. Interpreting it is left to
+            // the caller.
+            object[] results = this.Invoke("checkStateBeforeUpDwg", new object[] {
+                        arg0});
+            // A missing "return" element gives null, so a null check is needed before any string
+            // comparison.
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public System.IAsyncResult BegincheckStateBeforeUpDwg(string arg0, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("checkStateBeforeUpDwg", new object[] {
+                        arg0}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public string EndcheckStateBeforeUpDwg(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void checkStateBeforeUpDwgAsync(string arg0) {
+            this.checkStateBeforeUpDwgAsync(arg0, null);
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void checkStateBeforeUpDwgAsync(string arg0, object userState) {
+            // This cached callback in eZtsEFTFha is specific to checkStateBeforeUpDwg.
+            if ((this.eZtsEFTFha == null)) {
+                this.eZtsEFTFha = new System.Threading.SendOrPostCallback(this.OncheckStateBeforeUpDwgOperationCompleted);
+            }
+            this.InvokeAsync("checkStateBeforeUpDwg", new object[] {
+                        arg0}, this.eZtsEFTFha, userState);
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OncheckStateBeforeUpDwgOperationCompleted(object arg) {
+            // Without a subscriber on S3igzlyYj2, the state result and any error are lost.
+            if ((this.S3igzlyYj2 != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.S3igzlyYj2(this, new checkStateBeforeUpDwgCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://ws.iims.lanmeno.com/", ResponseNamespace="http://ws.iims.lanmeno.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void authorizedPersonProjectApprove([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg0, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg1, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg2, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg3) {
+            // This is a void operation with four positional arguments. Faults surface as
+            // exceptions from Invoke.
+            this.Invoke("authorizedPersonProjectApprove", new object[] {
+                        arg0,
+                        arg1,
+                        arg2,
+                        arg3});
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public System.IAsyncResult BeginauthorizedPersonProjectApprove(string arg0, string arg1, string arg2, string arg3, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("authorizedPersonProjectApprove", new object[] {
+                        arg0,
+                        arg1,
+                        arg2,
+                        arg3}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void EndauthorizedPersonProjectApprove(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void authorizedPersonProjectApproveAsync(string arg0, string arg1, string arg2, string arg3) {
+            this.authorizedPersonProjectApproveAsync(arg0, arg1, arg2, arg3, null);
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void authorizedPersonProjectApproveAsync(string arg0, string arg1, string arg2, string arg3, object userState) {
+            // This cached callback in FDnsL5gGlx is used only for authorizedPersonProjectApprove.
+            if ((this.FDnsL5gGlx == null)) {
+                this.FDnsL5gGlx = new System.Threading.SendOrPostCallback(this.OnauthorizedPersonProjectApproveOperationCompleted);
+            }
+            this.InvokeAsync("authorizedPersonProjectApprove", new object[] {
+                        arg0,
+                        arg1,
+                        arg2,
+                        arg3}, this.FDnsL5gGlx, userState);
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OnauthorizedPersonProjectApproveOperationCompleted(object arg) {
+            // Without a subscriber on kNRKww727u, errors from this call are silently dropped.
+            if ((this.kNRKww727u != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.kNRKww727u(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+    }
+}

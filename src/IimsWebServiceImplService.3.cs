@@ -11,136 +11,136 @@ namespace IimsWS {
             // Each accessor only forwards to its own private delegate field. += builds a new
             // combined delegate and stores it back, so a handler added twice runs twice per
             // completion. Adding null leaves the list unchanged.
-            add { ECbKQj4ule += value; }
+            add { getWsConvertPdf2CompletedHandler += value; }
             // Removing takes out the last matching occurrence of the handler, one per call.
             // Removing a handler that was never added is a no-op and does not throw.
-            remove { ECbKQj4ule -= value; }
+            remove { getWsConvertPdf2CompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event contractDeputyGeneralReviewCompletedEventHandler contractDeputyGeneralReviewCompleted {
             // The event and its field must keep the same handler type. Pointing two events at one
             // field would make one call's completion fire the other's subscribers.
-            add { zdoKDePUw7 += value; }
-            remove { zdoKDePUw7 -= value; }
+            add { contractDeputyGeneralReviewCompletedHandler += value; }
+            remove { contractDeputyGeneralReviewCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event contractCouterSignReviewCompletedEventHandler contractCouterSignReviewCompleted {
-            add { awUKa2HB30 += value; }
-            remove { awUKa2HB30 -= value; }
+            add { contractCouterSignReviewCompletedHandler += value; }
+            remove { contractCouterSignReviewCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event getLatestCADToolVersionCompletedEventHandler getLatestCADToolVersionCompleted {
-            add { iMKKCeRbat += value; }
-            remove { iMKKCeRbat -= value; }
+            add { getLatestCADToolVersionCompletedHandler += value; }
+            remove { getLatestCADToolVersionCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event getAchFiles_byApplyNoCompletedEventHandler getAchFiles_byApplyNoCompleted {
             // Subscriptions stay on this proxy instance and are not shared with other instances.
             // Callers must subscribe on the same object they use to start the asynchronous call.
-            add { QvoKboQy2Q += value; }
-            remove { QvoKboQy2Q -= value; }
+            add { getAchFiles_byApplyNoCompletedHandler += value; }
+            remove { getAchFiles_byApplyNoCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event selfCheckCompletedEventHandler selfCheckCompleted {
-            add { ARcKjy41Tq += value; }
-            remove { ARcKjy41Tq -= value; }
+            add { selfCheckCompletedHandler += value; }
+            remove { selfCheckCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event getExistMd5sCompletedEventHandler getExistMd5sCompleted {
-            add { Ld9Kr5X3Q3 += value; }
-            remove { Ld9Kr5X3Q3 -= value; }
+            add { getExistMd5sCompletedHandler += value; }
+            remove { getExistMd5sCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event passCheckCompletedEventHandler passCheckCompleted {
-            add { K0MKFJt8r1 += value; }
-            remove { K0MKFJt8r1 -= value; }
+            add { passCheckCompletedHandler += value; }
+            remove { passCheckCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event finishStep2CompletedEventHandler finishStep2Completed {
-            add { quEKMohmHQ += value; }
-            remove { quEKMohmHQ -= value; }
+            add { finishStep2CompletedHandler += value; }
+            remove { finishStep2CompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event finishStep1CompletedEventHandler finishStep1Completed {
-            add { hpPKqwS3Kh += value; }
-            remove { hpPKqwS3Kh -= value; }
+            add { finishStep1CompletedHandler += value; }
+            remove { finishStep1CompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event saveOpinionsCompletedEventHandler saveOpinionsCompleted {
-            add { MqIKiDyH6V += value; }
-            remove { MqIKiDyH6V -= value; }
+            add { saveOpinionsCompletedHandler += value; }
+            remove { saveOpinionsCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event clearDirectoryCompletedEventHandler clearDirectoryCompleted {
-            add { xumK0MdDM6 += value; }
-            remove { xumK0MdDM6 -= value; }
+            add { clearDirectoryCompletedHandler += value; }
+            remove { clearDirectoryCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event downloadFileCompletedEventHandler downloadFileCompleted {
-            add { vAVK4UWJ4g += value; }
-            remove { vAVK4UWJ4g -= value; }
+            add { downloadFileCompletedHandler += value; }
+            remove { downloadFileCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event downloadDwg2CompletedEventHandler downloadDwg2Completed {
             // Same add and remove rules as above. Only the backing field differs, so a change to
             // one accessor pair should be repeated across all of them.
-            add { iPyK9vip5J += value; }
-            remove { iPyK9vip5J -= value; }
+            add { downloadDwg2CompletedHandler += value; }
+            remove { downloadDwg2CompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event projectVPApproveCompletedEventHandler projectVPApproveCompleted {
-            add { VyMK2xRYm5 += value; }
-            remove { VyMK2xRYm5 -= value; }
+            add { projectVPApproveCompletedHandler += value; }
+            remove { projectVPApproveCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event getInsertTkConfigCompletedEventHandler getInsertTkConfigCompleted {
-            add { lFiKd7JHSB += value; }
-            remove { lFiKd7JHSB -= value; }
+            add { getInsertTkConfigCompletedHandler += value; }
+            remove { getInsertTkConfigCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event getCheckOpinionsCompletedEventHandler getCheckOpinionsCompleted {
-            add { v8XKves9vn += value; }
-            remove { v8XKves9vn -= value; }
+            add { getCheckOpinionsCompletedHandler += value; }
+            remove { getCheckOpinionsCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event getInsertTkConfigAdminConfigCompletedEventHandler getInsertTkConfigAdminConfigCompleted {
-            add { hgfK6Z8ld4 += value; }
-            remove { hgfK6Z8ld4 -= value; }
+            add { getInsertTkConfigAdminConfigCompletedHandler += value; }
+            remove { getInsertTkConfigAdminConfigCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event getFilesCompletedEventHandler getFilesCompleted {
-            add { RLJKUsgfsK += value; }
-            remove { RLJKUsgfsK -= value; }
+            add { getFilesCompletedHandler += value; }
+            remove { getFilesCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event modOpinionCompletedEventHandler modOpinionCompleted {
-            add { CrSKAqT69T += value; }
-            remove { CrSKAqT69T -= value; }
+            add { modOpinionCompletedHandler += value; }
+            remove { modOpinionCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event getDownloadStateCompletedEventHandler getDownloadStateCompleted {
-            add { mEaKoYv6IP += value; }
-            remove { mEaKoYv6IP -= value; }
+            add { getDownloadStateCompletedHandler += value; }
+            remove { getDownloadStateCompletedHandler -= value; }
         }
         
         /// <remarks/>
@@ -148,8 +148,104 @@ namespace IimsWS {
             // Subscribers hold this handler until it is removed, so callers that subscribe per
             // request should unsubscribe afterwards. Otherwise handlers accumulate and earlier
             // ones run again.
-            add { ybsKWtUt6p += value; }
-            remove { ybsKWtUt6p -= value; }
+            add { getProjectsCompletedHandler += value; }
+            remove { getProjectsCompletedHandler -= value; }
+        }
+        
+        /// <remarks/>
+        public event delOpinionCompletedEventHandler delOpinionCompleted {
+            add { delOpinionCompletedHandler += value; }
+            remove { delOpinionCompletedHandler -= value; }
+        }
+        
+        /// <remarks/>
+        public event downloadDemoFilesCompletedEventHandler downloadDemoFilesCompleted {
+            add { downloadDemoFilesCompletedHandler += value; }
+            remove { downloadDemoFilesCompletedHandler -= value; }
+        }
+        
+        /// <remarks/>
+        public event getTaskNumCompletedEventHandler getTaskNumCompleted {
+            add { getTaskNumCompletedHandler += value; }
+            remove { getTaskNumCompletedHandler -= value; }
+        }
+        
+        /// <remarks/>
+        public event setInsertTkConfigCompletedEventHandler setInsertTkConfigCompleted {
+            add { setInsertTkConfigCompletedHandler += value; }
+            remove { setInsertTkConfigCompletedHandler -= value; }
+        }
+        
+        /// <remarks/>
+        public event getNewVersionCompletedEventHandler getNewVersionCompleted {
+            add { getNewVersionCompletedHandler += value; }
+            remove { getNewVersionCompletedHandler -= value; }
+        }
+        
+        /// <remarks/>
+        public event directorRecieveTaskCompletedEventHandler directorRecieveTaskCompleted {
+            add { directorRecieveTaskCompletedHandler += value; }
+            remove { directorRecieveTaskCompletedHandler -= value; }
+        }
+        
+        /// <remarks/>
+        public event sumA1CompletedEventHandler sumA1Completed {
+            add { sumA1CompletedHandler += value; }
+            remove { sumA1CompletedHandler -= value; }
+        }
+        
+        /// <remarks/>
+        public event buildTeamCompletedEventHandler buildTeamCompleted {
+            add { buildTeamCompletedHandler += value; }
+            remove { buildTeamCompletedHandler -= value; }
+        }
+        
+        /// <remarks/>
+        public event projectRegistApprovalOpinonCompletedEventHandler projectRegistApprovalOpinonCompleted {
+            add { projectRegistApprovalOpinonCompletedHandler += value; }
+            remove { projectRegistApprovalOpinonCompletedHandler -= value; }
+        }
+        
+        /// <remarks/>
+        public event downloadFromMongoCompletedEventHandler downloadFromMongoCompleted {
+            add { downloadFromMongoCompletedHandler += value; }
+            remove { downloadFromMongoCompletedHandler -= value; }
+        }
+        
+        /// <remarks/>
+        public event getPersonalJspContractReviewCompletedEventHandler getPersonalJspContractReviewCompleted {
+            add { getPersonalJspContractReviewCompletedHandler += value; }
+            remove { getPersonalJspContractReviewCompletedHandler -= value; }
+        }
+        
+        /// <remarks/>
+        public event addOpinionCompletedEventHandler addOpinionCompleted {
+            add { addOpinionCompletedHandler += value; }
+            remove { addOpinionCompletedHandler -= value; }
+        }
+        
+        /// <remarks/>
+        public event getAttachCompletedEventHandler getAttachCompleted {
+            add { getAttachCompletedHandler += value; }
+            remove { getAttachCompletedHandler -= value; }
+        }
+        
+        /// <remarks/>
+        public event contractAuthorizedPersonReviewCompletedEventHandler contractAuthorizedPersonReviewCompleted {
+            add { contractAuthorizedPersonReviewCompletedHandler += value; }
+            remove { contractAuthorizedPersonReviewCompletedHandler -= value; }
+        }
+        
+        /// <remarks/>
+        public event getPersonalProjectRegisterCompletedEventHandler getPersonalProjectRegisterCompleted {
+            add { getPersonalProjectRegisterCompletedHandler += value; }
+            remove { getPersonalProjectRegisterCompletedHandler -= value; }
+        }
+        
+        /// <remarks/>
+        public event setTqHqlXqlConfigAdminConfigCompletedEventHandler setTqHqlXqlConfigAdminConfigCompleted {
+            add { setTqHqlXqlConfigAdminConfigCompletedHandler += value; }
+            remove { setTqHqlXqlConfigAdminConfigCompletedHandler -= value; }
         }
     }
 }

@@ -5,6 +5,17 @@ namespace IimsWS {
         
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://ws.iims.lanmeno.com/", ResponseNamespace="http://ws.iims.lanmeno.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void marketTaskChiefEngineerCheck([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg0, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg1, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg2, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg3) {
+            this.Invoke("marketTaskChiefEngineerCheck", new object[] {
+                        arg0,
+                        arg1,
+                        arg2,
+                        arg3});
+        }
+        
+        /// <remarks/>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.IAsyncResult BeginmarketTaskChiefEngineerCheck(string arg0, string arg1, string arg2, string arg3, System.AsyncCallback callback, object asyncState) {
             // Begin/End is the other async pattern. Here the callback runs on a thread-pool
             // thread, not the caller's context, so UI code must marshal back itself. Every Begin
@@ -36,11 +47,11 @@ namespace IimsWS {
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void marketTaskChiefEngineerCheckAsync(string arg0, string arg1, string arg2, string arg3, object userState) {
-            // The callback is created on the first async call and cached in gXHs7vIY15, so later
+            // The callback is created on the first async call and cached in marketTaskChiefEngineerCheckOperationCompleted, so later
             // calls reuse one delegate instead of allocating a new one each time. Null is the only
             // "not yet built" state, and no code here ever clears it.
-            if ((this.gXHs7vIY15 == null)) {
-                this.gXHs7vIY15 = new System.Threading.SendOrPostCallback(this.OnmarketTaskChiefEngineerCheckOperationCompleted);
+            if ((this.marketTaskChiefEngineerCheckOperationCompleted == null)) {
+                this.marketTaskChiefEngineerCheckOperationCompleted = new System.Threading.SendOrPostCallback(this.OnmarketTaskChiefEngineerCheckOperationCompleted);
             }
             // InvokeAsync captures the caller's synchronization context when the call starts. The
             // completion callback is then posted back to that context, so on a UI thread the
@@ -51,19 +62,19 @@ namespace IimsWS {
                         arg0,
                         arg1,
                         arg2,
-                        arg3}, this.gXHs7vIY15, userState);
+                        arg3}, this.marketTaskChiefEngineerCheckOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnmarketTaskChiefEngineerCheckOperationCompleted(object arg) {
-            // If nothing has subscribed to to7gyZVSUU, the completion is dropped. That includes
+            // If nothing has subscribed to marketTaskChiefEngineerCheckCompleted, the completion is dropped. That includes
             // any server fault or transport error in invokeArgs.Error, so a failed call with no
             // handler attached goes unnoticed.
-            if ((this.to7gyZVSUU != null)) {
+            if ((this.marketTaskChiefEngineerCheckCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // This operation returns nothing, so only the error, cancel flag and user state
                 // are passed on. Handlers must check Error before treating the call as a success.
-                this.to7gyZVSUU(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.marketTaskChiefEngineerCheckCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -106,24 +117,24 @@ namespace IimsWS {
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void getWsConvertPdfAsync(string arg0, object userState) {
-            // This cached callback in bqFsIQqbS8 serves only getWsConvertPdf completions. Sharing
+            // This cached callback in getWsConvertPdfOperationCompleted serves only getWsConvertPdf completions. Sharing
             // one across operations would route the results to the wrong event.
-            if ((this.bqFsIQqbS8 == null)) {
-                this.bqFsIQqbS8 = new System.Threading.SendOrPostCallback(this.OngetWsConvertPdfOperationCompleted);
+            if ((this.getWsConvertPdfOperationCompleted == null)) {
+                this.getWsConvertPdfOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetWsConvertPdfOperationCompleted);
             }
             this.InvokeAsync("getWsConvertPdf", new object[] {
-                        arg0}, this.bqFsIQqbS8, userState);
+                        arg0}, this.getWsConvertPdfOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetWsConvertPdfOperationCompleted(object arg) {
-            // With no subscriber on WdgghO4lPs, the converted-PDF list and any error are both
+            // With no subscriber on getWsConvertPdfCompleted, the converted-PDF list and any error are both
             // discarded.
-            if ((this.WdgghO4lPs != null)) {
+            if ((this.getWsConvertPdfCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // getWsConvertPdfCompletedEventArgs wraps the whole Results array. Reading its
                 // result when Error is set is expected to throw rather than return stale data.
-                this.WdgghO4lPs(this, new getWsConvertPdfCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getWsConvertPdfCompleted(this, new getWsConvertPdfCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -173,10 +184,10 @@ namespace IimsWS {
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void processFilePathAsync(string arg0, string arg1, string arg2, string arg3, string arg4, string arg5, object userState) {
-            // This callback in SYks1DtV0Q is built once per client instance and is specific to
+            // This callback in processFilePathOperationCompleted is built once per client instance and is specific to
             // processFilePath.
-            if ((this.SYks1DtV0Q == null)) {
-                this.SYks1DtV0Q = new System.Threading.SendOrPostCallback(this.OnprocessFilePathOperationCompleted);
+            if ((this.processFilePathOperationCompleted == null)) {
+                this.processFilePathOperationCompleted = new System.Threading.SendOrPostCallback(this.OnprocessFilePathOperationCompleted);
             }
             this.InvokeAsync("processFilePath", new object[] {
                         arg0,
@@ -184,16 +195,16 @@ namespace IimsWS {
                         arg2,
                         arg3,
                         arg4,
-                        arg5}, this.SYks1DtV0Q, userState);
+                        arg5}, this.processFilePathOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnprocessFilePathOperationCompleted(object arg) {
-            // If rYQgHjOPKD has no subscriber, errors from this fire-and-forget style call are
+            // If processFilePathCompleted has no subscriber, errors from this fire-and-forget style call are
             // lost.
-            if ((this.rYQgHjOPKD != null)) {
+            if ((this.processFilePathCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rYQgHjOPKD(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.processFilePathCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -236,21 +247,21 @@ namespace IimsWS {
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void updataNewVersionAsync(string arg0, string arg1, object userState) {
-            // This cached callback in Q7PskAblOl is used only for updataNewVersion completions.
-            if ((this.Q7PskAblOl == null)) {
-                this.Q7PskAblOl = new System.Threading.SendOrPostCallback(this.OnupdataNewVersionOperationCompleted);
+            // This cached callback in updataNewVersionOperationCompleted is used only for updataNewVersion completions.
+            if ((this.updataNewVersionOperationCompleted == null)) {
+                this.updataNewVersionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdataNewVersionOperationCompleted);
             }
             this.InvokeAsync("updataNewVersion", new object[] {
                         arg0,
-                        arg1}, this.Q7PskAblOl, userState);
+                        arg1}, this.updataNewVersionOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnupdataNewVersionOperationCompleted(object arg) {
-            // Without a subscriber on eWygfQ2yHO, the returned string is discarded.
-            if ((this.eWygfQ2yHO != null)) {
+            // Without a subscriber on updataNewVersionCompleted, the returned string is discarded.
+            if ((this.updataNewVersionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eWygfQ2yHO(this, new updataNewVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updataNewVersionCompleted(this, new updataNewVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -292,20 +303,20 @@ namespace IimsWS {
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void downloadLatestRevitToolAsync(string arg0, object userState) {
-            // This cached callback in W9JsmTbv2T serves only downloadLatestRevitTool.
-            if ((this.W9JsmTbv2T == null)) {
-                this.W9JsmTbv2T = new System.Threading.SendOrPostCallback(this.OndownloadLatestRevitToolOperationCompleted);
+            // This cached callback in downloadLatestRevitToolOperationCompleted serves only downloadLatestRevitTool.
+            if ((this.downloadLatestRevitToolOperationCompleted == null)) {
+                this.downloadLatestRevitToolOperationCompleted = new System.Threading.SendOrPostCallback(this.OndownloadLatestRevitToolOperationCompleted);
             }
             this.InvokeAsync("downloadLatestRevitTool", new object[] {
-                        arg0}, this.W9JsmTbv2T, userState);
+                        arg0}, this.downloadLatestRevitToolOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OndownloadLatestRevitToolOperationCompleted(object arg) {
-            // With no subscriber on f6PgtQxB9S, the file list and any error are discarded.
-            if ((this.f6PgtQxB9S != null)) {
+            // With no subscriber on downloadLatestRevitToolCompleted, the file list and any error are discarded.
+            if ((this.downloadLatestRevitToolCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.f6PgtQxB9S(this, new downloadLatestRevitToolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.downloadLatestRevitToolCompleted(this, new downloadLatestRevitToolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -345,20 +356,20 @@ namespace IimsWS {
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void getPersonalProjectApproveAsync(string arg0, object userState) {
-            // This cached callback in kKMslLNH1o is specific to getPersonalProjectApprove.
-            if ((this.kKMslLNH1o == null)) {
-                this.kKMslLNH1o = new System.Threading.SendOrPostCallback(this.OngetPersonalProjectApproveOperationCompleted);
+            // This cached callback in getPersonalProjectApproveOperationCompleted is specific to getPersonalProjectApprove.
+            if ((this.getPersonalProjectApproveOperationCompleted == null)) {
+                this.getPersonalProjectApproveOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetPersonalProjectApproveOperationCompleted);
             }
             this.InvokeAsync("getPersonalProjectApprove", new object[] {
-                        arg0}, this.kKMslLNH1o, userState);
+                        arg0}, this.getPersonalProjectApproveOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetPersonalProjectApproveOperationCompleted(object arg) {
-            // Without a subscriber on gwfgGskDGZ, the result and any error are dropped.
-            if ((this.gwfgGskDGZ != null)) {
+            // Without a subscriber on getPersonalProjectApproveCompleted, the result and any error are dropped.
+            if ((this.getPersonalProjectApproveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gwfgGskDGZ(this, new getPersonalProjectApproveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPersonalProjectApproveCompleted(this, new getPersonalProjectApproveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -400,23 +411,23 @@ namespace IimsWS {
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void marketTaskMarketCheckAsync(string arg0, string arg1, string arg2, string arg3, object userState) {
-            // This cached callback in OibsNy6rCR is used only for marketTaskMarketCheck.
-            if ((this.OibsNy6rCR == null)) {
-                this.OibsNy6rCR = new System.Threading.SendOrPostCallback(this.OnmarketTaskMarketCheckOperationCompleted);
+            // This cached callback in marketTaskMarketCheckOperationCompleted is used only for marketTaskMarketCheck.
+            if ((this.marketTaskMarketCheckOperationCompleted == null)) {
+                this.marketTaskMarketCheckOperationCompleted = new System.Threading.SendOrPostCallback(this.OnmarketTaskMarketCheckOperationCompleted);
             }
             this.InvokeAsync("marketTaskMarketCheck", new object[] {
                         arg0,
                         arg1,
                         arg2,
-                        arg3}, this.OibsNy6rCR, userState);
+                        arg3}, this.marketTaskMarketCheckOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnmarketTaskMarketCheckOperationCompleted(object arg) {
-            // Without a subscriber on ojMgO8fU9x, a failure of this call is not reported anywhere.
-            if ((this.ojMgO8fU9x != null)) {
+            // Without a subscriber on marketTaskMarketCheckCompleted, a failure of this call is not reported anywhere.
+            if ((this.marketTaskMarketCheckCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ojMgO8fU9x(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.marketTaskMarketCheckCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -457,20 +468,20 @@ namespace IimsWS {
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void checkStateBeforeUpDwgAsync(string arg0, object userState) {
-            // This cached callback in eZtsEFTFha is specific to checkStateBeforeUpDwg.
-            if ((this.eZtsEFTFha == null)) {
-                this.eZtsEFTFha = new System.Threading.SendOrPostCallback(this.OncheckStateBeforeUpDwgOperationCompleted);
+            // This cached callback in checkStateBeforeUpDwgOperationCompleted is specific to checkStateBeforeUpDwg.
+            if ((this.checkStateBeforeUpDwgOperationCompleted == null)) {
+                this.checkStateBeforeUpDwgOperationCompleted = new System.Threading.SendOrPostCallback(this.OncheckStateBeforeUpDwgOperationCompleted);
             }
             this.InvokeAsync("checkStateBeforeUpDwg", new object[] {
-                        arg0}, this.eZtsEFTFha, userState);
+                        arg0}, this.checkStateBeforeUpDwgOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OncheckStateBeforeUpDwgOperationCompleted(object arg) {
-            // Without a subscriber on S3igzlyYj2, the state result and any error are lost.
-            if ((this.S3igzlyYj2 != null)) {
+            // Without a subscriber on checkStateBeforeUpDwgCompleted, the state result and any error are lost.
+            if ((this.checkStateBeforeUpDwgCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.S3igzlyYj2(this, new checkStateBeforeUpDwgCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkStateBeforeUpDwgCompleted(this, new checkStateBeforeUpDwgCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -512,23 +523,23 @@ namespace IimsWS {
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void authorizedPersonProjectApproveAsync(string arg0, string arg1, string arg2, string arg3, object userState) {
-            // This cached callback in FDnsL5gGlx is used only for authorizedPersonProjectApprove.
-            if ((this.FDnsL5gGlx == null)) {
-                this.FDnsL5gGlx = new System.Threading.SendOrPostCallback(this.OnauthorizedPersonProjectApproveOperationCompleted);
+            // This cached callback in authorizedPersonProjectApproveOperationCompleted is used only for authorizedPersonProjectApprove.
+            if ((this.authorizedPersonProjectApproveOperationCompleted == null)) {
+                this.authorizedPersonProjectApproveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnauthorizedPersonProjectApproveOperationCompleted);
             }
             this.InvokeAsync("authorizedPersonProjectApprove", new object[] {
                         arg0,
                         arg1,
                         arg2,
-                        arg3}, this.FDnsL5gGlx, userState);
+                        arg3}, this.authorizedPersonProjectApproveOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnauthorizedPersonProjectApproveOperationCompleted(object arg) {
-            // Without a subscriber on kNRKww727u, errors from this call are silently dropped.
-            if ((this.kNRKww727u != null)) {
+            // Without a subscriber on authorizedPersonProjectApproveCompleted, errors from this call are silently dropped.
+            if ((this.authorizedPersonProjectApproveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kNRKww727u(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.authorizedPersonProjectApproveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -11,12 +11,22 @@ namespace IimsWS {
     public partial class IimsWebServiceImplService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://ws.iims.lanmeno.com/", ResponseNamespace="http://ws.iims.lanmeno.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string modOpinion([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg0, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg1) {
+            object[] results = this.Invoke("modOpinion", new object[] {
+                        arg0,
+                        arg1});
+            return ((string)(results[0]));
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void modOpinionAsync(string arg0, string arg1, object userState) {
             // The callback delegate is created once, on the first call, and then reused. Every
             // later call posts its completion through the same delegate, so concurrent calls are
             // told apart only by userState.
-            if ((this.nx9gDImnMo == null)) {
-                this.nx9gDImnMo = new System.Threading.SendOrPostCallback(this.OnmodOpinionOperationCompleted);
+            if ((this.modOpinionOperationCompleted == null)) {
+                this.modOpinionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnmodOpinionOperationCompleted);
             }
             // The operation name passed here must match the server's wsdl:operation name exactly,
             // because InvokeAsync looks up the SoapDocumentMethod attribute on a method of this
@@ -27,7 +37,7 @@ namespace IimsWS {
                         + "inion"
                         + "", new object[] {
                         arg0,
-                        arg1}, this.nx9gDImnMo, userState);
+                        arg1}, this.modOpinionOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -35,12 +45,12 @@ namespace IimsWS {
             // If no handler is subscribed, the completion is dropped without a trace, including
             // any server fault in invokeArgs.Error. Subscribe before starting the call if errors
             // matter.
-            if ((this.CrSKAqT69T != null)) {
+            if ((this.modOpinionCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
                 // InvokeAsync posts this callback through the AsyncOperation captured when the
                 // call began. In a WinForms or WPF caller that is the UI thread, so handlers can
                 // touch controls directly.
-                this.CrSKAqT69T(this, new modOpinionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.modOpinionCompletedHandler(this, new modOpinionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -89,23 +99,23 @@ namespace IimsWS {
         public void getDownloadStateAsync(string arg0, string arg1, string arg2, string arg3, object userState) {
             // This callback delegate is cached the same way as the one for modOpinion. One cached
             // delegate serves every getDownloadStateAsync call on this instance.
-            if ((this.ekkgaPEZlt == null)) {
-                this.ekkgaPEZlt = new System.Threading.SendOrPostCallback(this.OngetDownloadStateOperationCompleted);
+            if ((this.getDownloadStateOperationCompleted == null)) {
+                this.getDownloadStateOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetDownloadStateOperationCompleted);
             }
             this.InvokeAsync("getDownloadState", new object[] {
                         arg0,
                         arg1,
                         arg2,
-                        arg3}, this.ekkgaPEZlt, userState);
+                        arg3}, this.getDownloadStateOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetDownloadStateOperationCompleted(object e) {
             // Results are only delivered through the completion event. A call started with no
             // subscriber gives no way to read its result later.
-            if ((this.mEaKoYv6IP != null)) {
+            if ((this.getDownloadStateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.mEaKoYv6IP(this, new getDownloadStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDownloadStateCompletedHandler(this, new getDownloadStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -141,18 +151,18 @@ namespace IimsWS {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void getProjectsAsync(user arg0, object userState) {
-            if ((this.FjagCNCUdm == null)) {
-                this.FjagCNCUdm = new System.Threading.SendOrPostCallback(this.OngetProjectsOperationCompleted);
+            if ((this.getProjectsOperationCompleted == null)) {
+                this.getProjectsOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetProjectsOperationCompleted);
             }
             this.InvokeAsync("getProjects", new object[] {
-                        arg0}, this.FjagCNCUdm, userState);
+                        arg0}, this.getProjectsOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetProjectsOperationCompleted(object e) {
-            if ((this.ybsKWtUt6p != null)) {
+            if ((this.getProjectsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.ybsKWtUt6p(this, new getProjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectsCompletedHandler(this, new getProjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -186,18 +196,18 @@ namespace IimsWS {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void delOpinionAsync(string arg0, object userState) {
-            if ((this.x2Sgbj1aB3 == null)) {
-                this.x2Sgbj1aB3 = new System.Threading.SendOrPostCallback(this.OndelOpinionOperationCompleted);
+            if ((this.delOpinionOperationCompleted == null)) {
+                this.delOpinionOperationCompleted = new System.Threading.SendOrPostCallback(this.OndelOpinionOperationCompleted);
             }
             this.InvokeAsync("delOpinion", new object[] {
-                        arg0}, this.x2Sgbj1aB3, userState);
+                        arg0}, this.delOpinionOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OndelOpinionOperationCompleted(object e) {
-            if ((this.xJPK8SXf2T != null)) {
+            if ((this.delOpinionCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.xJPK8SXf2T(this, new delOpinionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.delOpinionCompletedHandler(this, new delOpinionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -233,18 +243,18 @@ namespace IimsWS {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void downloadDemoFilesAsync(string arg0, object userState) {
-            if ((this.pNVgjBk4f5 == null)) {
-                this.pNVgjBk4f5 = new System.Threading.SendOrPostCallback(this.OndownloadDemoFilesOperationCompleted);
+            if ((this.downloadDemoFilesOperationCompleted == null)) {
+                this.downloadDemoFilesOperationCompleted = new System.Threading.SendOrPostCallback(this.OndownloadDemoFilesOperationCompleted);
             }
             this.InvokeAsync("downloadDemoFiles", new object[] {
-                        arg0}, this.pNVgjBk4f5, userState);
+                        arg0}, this.downloadDemoFilesOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OndownloadDemoFilesOperationCompleted(object e) {
-            if ((this.rMIK5hofbB != null)) {
+            if ((this.downloadDemoFilesCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.rMIK5hofbB(this, new downloadDemoFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.downloadDemoFilesCompletedHandler(this, new downloadDemoFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -278,18 +288,18 @@ namespace IimsWS {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void getTaskNumAsync(string arg0, object userState) {
-            if ((this.qMOgrQ9hDV == null)) {
-                this.qMOgrQ9hDV = new System.Threading.SendOrPostCallback(this.OngetTaskNumOperationCompleted);
+            if ((this.getTaskNumOperationCompleted == null)) {
+                this.getTaskNumOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetTaskNumOperationCompleted);
             }
             this.InvokeAsync("getTaskNum", new object[] {
-                        arg0}, this.qMOgrQ9hDV, userState);
+                        arg0}, this.getTaskNumOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetTaskNumOperationCompleted(object e) {
-            if ((this.Kc7KX1rPLr != null)) {
+            if ((this.getTaskNumCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.Kc7KX1rPLr(this, new getTaskNumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTaskNumCompletedHandler(this, new getTaskNumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -326,18 +336,18 @@ namespace IimsWS {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void setInsertTkConfigAsync(insertTkConfig[] arg0, object userState) {
-            if ((this.Hm0gF4FXt4 == null)) {
-                this.Hm0gF4FXt4 = new System.Threading.SendOrPostCallback(this.OnsetInsertTkConfigOperationCompleted);
+            if ((this.setInsertTkConfigOperationCompleted == null)) {
+                this.setInsertTkConfigOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetInsertTkConfigOperationCompleted);
             }
             this.InvokeAsync("setInsertTkConfig", new object[] {
-                        arg0}, this.Hm0gF4FXt4, userState);
+                        arg0}, this.setInsertTkConfigOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnsetInsertTkConfigOperationCompleted(object e) {
-            if ((this.ca3KccQVJc != null)) {
+            if ((this.setInsertTkConfigCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.ca3KccQVJc(this, new setInsertTkConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setInsertTkConfigCompletedHandler(this, new setInsertTkConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -371,18 +381,18 @@ namespace IimsWS {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void getNewVersionAsync(string arg0, object userState) {
-            if ((this.YSZgMy3cUF == null)) {
-                this.YSZgMy3cUF = new System.Threading.SendOrPostCallback(this.OngetNewVersionOperationCompleted);
+            if ((this.getNewVersionOperationCompleted == null)) {
+                this.getNewVersionOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetNewVersionOperationCompleted);
             }
             this.InvokeAsync("getNewVersion", new object[] {
-                        arg0}, this.YSZgMy3cUF, userState);
+                        arg0}, this.getNewVersionOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetNewVersionOperationCompleted(object e) {
-            if ((this.NOWK7I4fOH != null)) {
+            if ((this.getNewVersionCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.NOWK7I4fOH(this, new getNewVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getNewVersionCompletedHandler(this, new getNewVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -417,21 +427,21 @@ namespace IimsWS {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void directorRecieveTaskAsync(string arg0, string arg1, object userState) {
-            if ((this.S5OgqvpKps == null)) {
-                this.S5OgqvpKps = new System.Threading.SendOrPostCallback(this.OndirectorRecieveTaskOperationCompleted);
+            if ((this.directorRecieveTaskOperationCompleted == null)) {
+                this.directorRecieveTaskOperationCompleted = new System.Threading.SendOrPostCallback(this.OndirectorRecieveTaskOperationCompleted);
             }
             this.InvokeAsync("directorRecieveTask", new object[] {
                         arg0,
-                        arg1}, this.S5OgqvpKps, userState);
+                        arg1}, this.directorRecieveTaskOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OndirectorRecieveTaskOperationCompleted(object e) {
-            if ((this.MyFKIRNtpL != null)) {
+            if ((this.directorRecieveTaskCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
                 // A void operation has no Results, so plain AsyncCompletedEventArgs is raised.
                 // Handlers should check Error and Cancelled only.
-                this.MyFKIRNtpL(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.directorRecieveTaskCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -464,20 +474,20 @@ namespace IimsWS {
         public void sumA1Async(string arg0, object userState) {
             // This delegate is cached once per instance, like the others. All sumA1Async calls
             // share it and are told apart only by userState.
-            if ((this.ItsgivAfif == null)) {
-                this.ItsgivAfif = new System.Threading.SendOrPostCallback(this.OnsumA1OperationCompleted);
+            if ((this.sumA1OperationCompleted == null)) {
+                this.sumA1OperationCompleted = new System.Threading.SendOrPostCallback(this.OnsumA1OperationCompleted);
             }
             this.InvokeAsync("sumA1", new object[] {
-                        arg0}, this.ItsgivAfif, userState);
+                        arg0}, this.sumA1OperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnsumA1OperationCompleted(object e) {
-            if ((this.pWnK1XHoKt != null)) {
+            if ((this.sumA1CompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
                 // As with directorRecieveTask, no result payload exists here. Only Error,
                 // Cancelled and UserState are forwarded.
-                this.pWnK1XHoKt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sumA1CompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

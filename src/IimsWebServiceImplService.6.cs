@@ -45,14 +45,14 @@ namespace IimsWS {
         public void buildTeamAsync(string arg0, string arg1, string arg2, string arg3, object userState) {
             // The delegate is created once per proxy instance and reused, so repeated async calls
             // allocate no new callback.
-            if ((this.Up0g02dvQG == null)) {
-                this.Up0g02dvQG = new System.Threading.SendOrPostCallback(this.OnbuildTeamOperationCompleted);
+            if ((this.buildTeamOperationCompleted == null)) {
+                this.buildTeamOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbuildTeamOperationCompleted);
             }
             this.InvokeAsync("buildTeam", new object[] {
                         arg0,
                         arg1,
                         arg2,
-                        arg3}, this.Up0g02dvQG, userState);
+                        arg3}, this.buildTeamOperationCompleted, userState);
         }
         
         /// <summary>
@@ -60,11 +60,11 @@ namespace IimsWS {
         /// error, is dropped silently.
         /// </summary>
         private void OnbuildTeamOperationCompleted(object e) {
-            if ((this.iwIKk6ItTE != null)) {
+            if ((this.buildTeamCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
                 // A void operation has no Results, so the plain AsyncCompletedEventArgs carries
                 // only the error, cancellation flag and caller state.
-                this.iwIKk6ItTE(this, new System.ComponentModel.AsyncCompletedEventArgs(o.Error, o.Cancelled, o.UserState));
+                this.buildTeamCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(o.Error, o.Cancelled, o.UserState));
             }
         }
 
@@ -106,24 +106,24 @@ namespace IimsWS {
         }
 
         public void projectRegistApprovalOpinonAsync(string arg0, string arg1, string arg2, string arg3, object userState) {
-            if ((this.saSg4kwNU6 == null)) {
-                this.saSg4kwNU6 = new System.Threading.SendOrPostCallback(this.OnprojectRegistApprovalOpinonOperationCompleted);
+            if ((this.projectRegistApprovalOpinonOperationCompleted == null)) {
+                this.projectRegistApprovalOpinonOperationCompleted = new System.Threading.SendOrPostCallback(this.OnprojectRegistApprovalOpinonOperationCompleted);
             }
             this.InvokeAsync("projectRegistApprovalOpinon", new object[] {
                         arg0,
                         arg1,
                         arg2,
-                        arg3}, this.saSg4kwNU6, userState);
+                        arg3}, this.projectRegistApprovalOpinonOperationCompleted, userState);
         }
         
         private void OnprojectRegistApprovalOpinonOperationCompleted(object e) {
             // The typed event args wrap the raw Results array. Reading the result from them when
             // Error is set is expected to throw, so subscribers should check Error first.
-            if ((this.mHmKmaEh3y != null)) {
+            if ((this.projectRegistApprovalOpinonCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
                 // o.Results is passed unchanged and is indexed only later, when the subscriber
                 // asks for the result.
-                this.mHmKmaEh3y(this, new projectRegistApprovalOpinonCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.projectRegistApprovalOpinonCompletedHandler(this, new projectRegistApprovalOpinonCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
 
@@ -152,18 +152,18 @@ namespace IimsWS {
         }
 
         public void downloadFromMongoAsync(string arg0, object userState) {
-            if ((this.rpVg9hXp7D == null)) {
-                this.rpVg9hXp7D = new System.Threading.SendOrPostCallback(this.OndownloadFromMongoOperationCompleted);
+            if ((this.downloadFromMongoOperationCompleted == null)) {
+                this.downloadFromMongoOperationCompleted = new System.Threading.SendOrPostCallback(this.OndownloadFromMongoOperationCompleted);
             }
             this.InvokeAsync("downloadFromMongo", new object[] {
-                        arg0}, this.rpVg9hXp7D, userState);
+                        arg0}, this.downloadFromMongoOperationCompleted, userState);
         }
         
         private void OndownloadFromMongoOperationCompleted(object e) {
             // Without a subscriber the downloaded bytes are discarded.
-            if ((this.EePKluX364 != null)) {
+            if ((this.downloadFromMongoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.EePKluX364(this, new downloadFromMongoCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.downloadFromMongoCompletedHandler(this, new downloadFromMongoCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
 
@@ -191,29 +191,29 @@ namespace IimsWS {
         }
 
         public void getPersonalJspContractReviewAsync(string arg0, object userState) {
-            if ((this.oeGg2GpC6e == null)) {
-                this.oeGg2GpC6e = new System.Threading.SendOrPostCallback(this.OngetPersonalJspContractReviewOperationCompleted);
+            if ((this.getPersonalJspContractReviewOperationCompleted == null)) {
+                this.getPersonalJspContractReviewOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetPersonalJspContractReviewOperationCompleted);
             }
             this.InvokeAsync("getPersonalJspContractReview", new object[] {
-                        arg0}, this.oeGg2GpC6e, userState);
+                        arg0}, this.getPersonalJspContractReviewOperationCompleted, userState);
         }
         
         private void OngetPersonalJspContractReviewOperationCompleted(object e) {
-            if ((this.TugKNpUTHM != null)) {
+            if ((this.getPersonalJspContractReviewCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.TugKNpUTHM(this, new getPersonalJspContractReviewCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.getPersonalJspContractReviewCompletedHandler(this, new getPersonalJspContractReviewCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://ws.iims.lanmeno.com/", ResponseNamespace="http://ws.iims.lanmeno.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string addOpinion([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] wsOpinion arg0) {
+        public string addOpinion([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] achievementCheckOpinion arg0) {
             object[] results = this.Invoke("addOpinion", new object[] {
                         arg0});
             return ((string)(results[0]));
         }
         
-        public System.IAsyncResult BeginaddOpinion(wsOpinion arg0, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginaddOpinion(achievementCheckOpinion arg0, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("addOpinion", new object[] {
                         arg0}, callback, asyncState);
         }
@@ -223,22 +223,22 @@ namespace IimsWS {
             return ((string)(results[0]));
         }
         
-        public void addOpinionAsync(wsOpinion arg0) {
+        public void addOpinionAsync(achievementCheckOpinion arg0) {
             this.addOpinionAsync(arg0, null);
         }
 
-        public void addOpinionAsync(wsOpinion arg0, object userState) {
-            if ((this.EA2gdFXMk1 == null)) {
-                this.EA2gdFXMk1 = new System.Threading.SendOrPostCallback(this.OnaddOpinionOperationCompleted);
+        public void addOpinionAsync(achievementCheckOpinion arg0, object userState) {
+            if ((this.addOpinionOperationCompleted == null)) {
+                this.addOpinionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnaddOpinionOperationCompleted);
             }
             this.InvokeAsync("addOpinion", new object[] {
-                        arg0}, this.EA2gdFXMk1, userState);
+                        arg0}, this.addOpinionOperationCompleted, userState);
         }
         
         private void OnaddOpinionOperationCompleted(object e) {
-            if ((this.qslKEUR9xw != null)) {
+            if ((this.addOpinionCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.qslKEUR9xw(this, new addOpinionCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.addOpinionCompletedHandler(this, new addOpinionCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
 
@@ -282,20 +282,20 @@ namespace IimsWS {
         }
 
         public void getAttachAsync(string arg0, int arg1, bool arg1Specified, object userState) {
-            if ((this.qt2gvFGhep == null)) {
-                this.qt2gvFGhep = new System.Threading.SendOrPostCallback(this.OngetAttachOperationCompleted);
+            if ((this.getAttachOperationCompleted == null)) {
+                this.getAttachOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAttachOperationCompleted);
             }
             this.InvokeAsync("getAttach", new object[] {
                         arg0,
                         arg1,
-                        arg1Specified}, this.qt2gvFGhep, userState);
+                        arg1Specified}, this.getAttachOperationCompleted, userState);
         }
         
         private void OngetAttachOperationCompleted(object e) {
             // As with the other completions, nothing is raised when the event has no handlers.
-            if ((this.E4uKLsisbj != null)) {
+            if ((this.getAttachCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.E4uKLsisbj(this, new getAttachCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.getAttachCompletedHandler(this, new getAttachCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
 
@@ -326,23 +326,23 @@ namespace IimsWS {
         }
 
         public void contractAuthorizedPersonReviewAsync(string arg0, string arg1, string arg2, string arg3, object userState) {
-            if ((this.atMg6MCQbc == null)) {
-                this.atMg6MCQbc = new System.Threading.SendOrPostCallback(this.OncontractAuthorizedPersonReviewOperationCompleted);
+            if ((this.contractAuthorizedPersonReviewOperationCompleted == null)) {
+                this.contractAuthorizedPersonReviewOperationCompleted = new System.Threading.SendOrPostCallback(this.OncontractAuthorizedPersonReviewOperationCompleted);
             }
             this.InvokeAsync("contractAuthorizedPersonReview", new object[] {
                         arg0,
                         arg1,
                         arg2,
-                        arg3}, this.atMg6MCQbc, userState);
+                        arg3}, this.contractAuthorizedPersonReviewOperationCompleted, userState);
         }
         
         /// <summary>
         /// Like buildTeam, this raises the untyped args because there is no result to carry.
         /// </summary>
         private void OncontractAuthorizedPersonReviewOperationCompleted(object e) {
-            if ((this.IKjKRfXUqp != null)) {
+            if ((this.contractAuthorizedPersonReviewCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.IKjKRfXUqp(this, new System.ComponentModel.AsyncCompletedEventArgs(o.Error, o.Cancelled, o.UserState));
+                this.contractAuthorizedPersonReviewCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(o.Error, o.Cancelled, o.UserState));
             }
         }
 
@@ -369,20 +369,20 @@ namespace IimsWS {
         }
 
         public void getPersonalProjectRegisterAsync(string arg0, object userState) {
-            if ((this.BKegUNrje0 == null)) {
-                this.BKegUNrje0 = new System.Threading.SendOrPostCallback(this.OngetPersonalProjectRegisterOperationCompleted);
+            if ((this.getPersonalProjectRegisterOperationCompleted == null)) {
+                this.getPersonalProjectRegisterOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetPersonalProjectRegisterOperationCompleted);
             }
             this.InvokeAsync("getPersonalProjectRegister", new object[] {
-                        arg0}, this.BKegUNrje0, userState);
+                        arg0}, this.getPersonalProjectRegisterOperationCompleted, userState);
         }
         
         /// <summary>
         /// Hands the raw results on to the typed args; the string is read from them only on demand.
         /// </summary>
         private void OngetPersonalProjectRegisterOperationCompleted(object e) {
-            if ((this.AbYKZGGtjx != null)) {
+            if ((this.getPersonalProjectRegisterCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.AbYKZGGtjx(this, new getPersonalProjectRegisterCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.getPersonalProjectRegisterCompletedHandler(this, new getPersonalProjectRegisterCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
 
@@ -422,13 +422,20 @@ namespace IimsWS {
         /// made on this instance.
         /// </summary>
         public void setTqHqlXqlConfigAdminConfigAsync(tqHqlXqlConfigAdmin[] arg0, object userState) {
-            if ((this.I6PgAdGiRU == null)) {
+            if ((this.setTqHqlXqlConfigAdminConfigOperationCompleted == null)) {
                 // The completion delegate is built lazily and cached on first use, so later calls
                 // reuse this one instance.
-                this.I6PgAdGiRU = new System.Threading.SendOrPostCallback(this.TiHsDn3KOi);
+                this.setTqHqlXqlConfigAdminConfigOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetTqHqlXqlConfigAdminConfigOperationCompleted);
             }
             this.InvokeAsync("setTqHqlXqlConfigAdminConfig", new object[] {
-                        arg0}, this.I6PgAdGiRU, userState);
+                        arg0}, this.setTqHqlXqlConfigAdminConfigOperationCompleted, userState);
+        }
+        
+        private void OnsetTqHqlXqlConfigAdminConfigOperationCompleted(object e) {
+            if ((this.setTqHqlXqlConfigAdminConfigCompletedHandler != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
+                this.setTqHqlXqlConfigAdminConfigCompletedHandler(this, new setTqHqlXqlConfigAdminConfigCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+            }
         }
     }
 }

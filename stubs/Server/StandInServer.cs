@@ -4,7 +4,8 @@
 //   mono StandInServer.exe <prefix> <data folder>     e.g. http://127.0.0.1:8731/ws/ stubs/Server/data
 // void operations answer empty, bool operations answer whether any argument was sent, and any
 // other operation answers with <data folder>/<operation>/<key>.xml, where the key is the text of
-// arg0 (or of arg0's first child element).
+// arg0 (or of arg0's first child element). Faults carry a detail element, as SOAP 1.1 asks of a
+// fault about the body; without it clients take the fault for a header fault.
 using System;
 using System.IO;
 using System.Linq;
@@ -53,7 +54,7 @@ namespace StandInServer
                 {
                     status = 500;
                     body = "<soap:Fault><faultcode>soap:" + fault.Code + "</faultcode><faultstring>"
-                        + SecurityElement.Escape(fault.Message) + "</faultstring></soap:Fault>";
+                        + SecurityElement.Escape(fault.Message) + "</faultstring><detail/></soap:Fault>";
                     Console.WriteLine("fault: " + fault.Message);
                 }
                 byte[] bytes = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\""

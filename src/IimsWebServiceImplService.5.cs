@@ -31,7 +31,7 @@ namespace IimsWS {
             // The operation name passed here must match the server's wsdl:operation name exactly,
             // because InvokeAsync looks up the SoapDocumentMethod attribute on a method of this
             // class whose name matches it. The three parts join to the same name that the
-            // modOpinion method would carry.
+            // modOpinion method carries.
             this.InvokeAsync("m"
                         + "odOp"
                         + "inion"

@@ -303,7 +303,7 @@ namespace IimsWS
 			byte[] array = new byte[65535];
 			int privateProfileString = GetPrivateProfileString(lpAppName, lpKeyName, "", array, array.GetUpperBound(0), lpFileName);
 			string @string = Encoding.GetEncoding(0).GetString(array);
-			@string = @string.Substring(0, privateProfileString);
+			@string = @string.Substring(0, Encoding.GetEncoding(0).GetCharCount(array, 0, privateProfileString));
 			return @string.Trim();
 		}
 

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Text;
 using IimsWS;
@@ -20,6 +21,14 @@ namespace IimsWS.Tests
         public void ProxyTakesItsAddressFromTheIniFile()
         {
             Assert.Equal(service.Url, proxy.Url);
+        }
+
+        [Fact]
+        public void IniValueWithNonAsciiTextIsReadWhole()
+        {
+            string dll = typeof(IimsWebServiceImplService).Assembly.Location;
+            File.WriteAllText(Path.GetDirectoryName(Path.GetDirectoryName(dll)) + "2906tools.ini", "[paths]\nroot = D:\\图纸\n");
+            Assert.Equal("D:\\图纸", WsIniTool.GetValue("tools.ini", "paths", "root"));
         }
 
         [Fact]
